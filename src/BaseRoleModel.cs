@@ -1,0 +1,6 @@
+namespace GALREVAN.Identity.Models.Models
+{
+    public class BaseRoleModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GALREVAN.Identity.Models.UserModels
+{
+    public class BaseUserModel
+    {
+    }
+}
